@@ -9,7 +9,7 @@ public sealed partial class ProtoSerializer : TypeModel
 	/// any lookup can read it; the field is assigned here rather than at its declaration.
 	/// </summary>
 	static ProtoSerializer()
-    {
+	{
 		// Capacity 90 equals the number of entries added below (keys 0 through 89), so the
 		// dictionary never has to grow during setup. Raise it when a type is added.
 		knownTypes = new Dictionary<Type, int>( 90 );
